@@ -18,7 +18,7 @@ namespace Klarna.OrderManagement
         {
             // Every interface method is built into a delegate once, keyed by method name, so each
             // call is just a lookup.
-            methodImpls = typeof(IKlarnaOrderServiceApi).GetMethods().Select(m => m.Name).ToDictionary(k => k, v => (Func<HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod(v));
+            methodImpls = typeof(IKlarnaOrderServiceApi).GetMethods().Select(m => m.Name).ToDictionary(k => k, v => requestBuilder.BuildRestResultFuncForMethod(v));
             Client = client;
         }
 
